@@ -185,7 +185,7 @@ namespace Android.Runtime {
 			if (Fn<CheckFn> (ExceptionCheckIndex) (e) == 0)
 				return;
 			IntPtr throwable = Fn<EnvFn> (ExceptionOccurredIndex) (e);
-			Fn<ClearFn> (16) (e); Fn<ClearFn> (ExceptionClearIndex) (e);
+			Fn<ClearFn> (ExceptionClearIndex) (e);
 			Exception managed = pendingException;
 			pendingException = null;
 			if (managed != null) {

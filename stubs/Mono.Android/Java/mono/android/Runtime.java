@@ -56,6 +56,9 @@ public final class Runtime {
 			method.visitEnd();
 		}
 		for (String line : natives.split("\n")) {
+			if (line.isEmpty()) {
+				continue;
+			}
 			String[] nameAndSignature = line.split(" ");
 			writer.visitMethod(Opcodes.ACC_PUBLIC | Opcodes.ACC_NATIVE, nameAndSignature[0], nameAndSignature[1], null, null).visitEnd();
 		}
