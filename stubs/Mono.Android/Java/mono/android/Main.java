@@ -14,6 +14,7 @@ import org.junit.runner.RunWith;
 import org.robolectric.Robolectric;
 import org.robolectric.RobolectricTestRunner;
 import org.robolectric.RuntimeEnvironment;
+import org.robolectric.shadows.ShadowChoreographer;
 import org.robolectric.shadows.ShadowLooper;
 
 // Its SDK is set in robolectric.properties beside it.
@@ -21,6 +22,8 @@ import org.robolectric.shadows.ShadowLooper;
 public class Main {
 	@Test
 	public void run() throws Throwable {
+		// Frames come as the clock runs, as on a phone, not all at once.
+		ShadowChoreographer.setPaused(true);
 		try {
 			ClassLoader.getSystemClassLoader().loadClass("mono.android.Runtime").getMethod("invoke").invoke(null);
 		} catch (InvocationTargetException e) {
@@ -32,14 +35,16 @@ public class Main {
 		return RuntimeEnvironment.getApplication();
 	}
 
-	/** Runs the main looper for that time, as a phone would while animations play. */
+	/** Runs the main looper for that time, a frame (16 ms) at a time, as a phone would while animations play. */
 	public static void idle(long milliseconds) {
-		ShadowLooper.idleMainLooper(milliseconds, TimeUnit.MILLISECONDS);
+		for (long time = 0; time < milliseconds; time += 16) {
+			ShadowLooper.idleMainLooper(Math.min(16, milliseconds - time), TimeUnit.MILLISECONDS);
+		}
 	}
 
 	/** Shows a view in a window of its own, laid out. */
 	public static void show(View view) {
 		Robolectric.buildActivity(Activity.class).setup().get().setContentView(view);
-		ShadowLooper.idleMainLooper();
+		idle(100);
 	}
 }
