@@ -290,7 +290,7 @@ public class SwipeListViewTouchListener implements View.OnTouchListener {
 	}
 
 	private boolean drag(MotionEvent event) {
-		if (velocityTracker == null || paused) {
+		if (velocityTracker == null || paused || listViewMoving) {
 			return false;
 		}
 		velocityTracker.addMovement(event);
