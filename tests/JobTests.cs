@@ -126,11 +126,14 @@ public class JobTests {
 			Assert.AreEqual ("dismiss 1", rig.Listener.Events.Last ());
 			Assert.AreEqual (new object [] { 1f, 0f, height }, new object [] { rig.Row (1).Alpha, rig.Row (1).TranslationX, rig.Row (1).Height });
 
+			rig.Touch.SwipeActionLeft = SwipeListView.SwipeActionChoice;
+			rig.Swipe (4, -200);
 			Assert.AreEqual (height, rig.Touch.DismissRow (2));
 			Assert.AreEqual (0, rig.Touch.DismissRow (10));
 			rig.Touch.HandOnDismisses (height);
 			Host.RunMainLooper (1000);
 			Assert.AreEqual ("dismiss 10,2", rig.Listener.Events.Last ());
+			Assert.AreEqual (new [] { 3 }, rig.Touch.Selected);
 		});
 	}
 
