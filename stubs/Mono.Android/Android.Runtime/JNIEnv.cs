@@ -98,7 +98,7 @@ namespace Android.Runtime {
 
 		static IntPtr runtime_class;
 
-		/// <summary>mono/android/Runtime, the stand-in's Java side, as the system class loader has it.</summary>
+		/// <summary>mono/android/Runtime, the stand-in's Java side, as the system class loader has it (reading Env starts the JVM).</summary>
 		internal static IntPtr RuntimeClass {
 			get { return Env == IntPtr.Zero ? IntPtr.Zero : runtime_class; }
 		}

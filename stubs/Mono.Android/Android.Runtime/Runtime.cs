@@ -146,8 +146,8 @@ namespace Android.Runtime {
 			IntPtr get = JNIEnv.GetMethodID (list, "get", "(I)Ljava/lang/Object;");
 			JNIEnv.DeleteLocalRef (list);
 			var items = new List<T> ();
-			for (int i = JNIEnv.CallIntMethod (handle, size) - 1; i >= 0; i--)
-				items.Insert (0, (T) Java.Lang.Object.GetObject (JNIEnv.CallObjectMethod (handle, get, new JValue (i)), JniHandleOwnership.TransferLocalRef, typeof (T)));
+			for (int i = 0, count = JNIEnv.CallIntMethod (handle, size); i < count; i++)
+				items.Add ((T) Java.Lang.Object.GetObject (JNIEnv.CallObjectMethod (handle, get, new JValue (i)), JniHandleOwnership.TransferLocalRef, typeof (T)));
 			JNIEnv.DeleteRef (handle, transfer);
 			return items;
 		}
