@@ -192,7 +192,9 @@ namespace Android.Runtime {
 				DeleteLocalRef (throwable);
 				ExceptionDispatchInfo.Capture (managed).Throw ();
 			}
-			IntPtr toString = GetMethodID (GetObjectClass (throwable), "toString", "()Ljava/lang/String;");
+			IntPtr throwableClass = GetObjectClass (throwable);
+			IntPtr toString = GetMethodID (throwableClass, "toString", "()Ljava/lang/String;");
+			DeleteLocalRef (throwableClass);
 			string message = GetString (CallObjectMethod (throwable, toString));
 			DeleteLocalRef (throwable);
 			throw new Exception (message);

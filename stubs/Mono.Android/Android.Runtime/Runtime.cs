@@ -157,8 +157,9 @@ namespace Android.Runtime {
 			if (items == null)
 				return IntPtr.Zero;
 			IntPtr arrayList = JNIEnv.FindClass ("java/util/ArrayList");
-			IntPtr list = JNIEnv.StartCreateInstance (arrayList, IntPtr.Zero);
-			JNIEnv.FinishCreateInstance (list, arrayList, JNIEnv.GetMethodID (arrayList, "<init>", "()V"));
+			IntPtr ctor = JNIEnv.GetMethodID (arrayList, "<init>", "()V");
+			IntPtr list = JNIEnv.StartCreateInstance (arrayList, ctor);
+			JNIEnv.FinishCreateInstance (list, arrayList, ctor);
 			IntPtr add = JNIEnv.GetMethodID (arrayList, "add", "(Ljava/lang/Object;)Z");
 			JNIEnv.DeleteLocalRef (arrayList);
 			foreach (T item in items) {
