@@ -119,21 +119,22 @@ public class JobTests {
 	public void DismissedRowsEndInOneOnDismiss ()
 	{
 		Host.Run (() => {
-			var rig = new Rig (12);
+			var rig = new Rig (31);
 			int height = rig.Row (1).Height;
+			rig.Touch.SwipeActionLeft = SwipeListView.SwipeActionChoice;
+			rig.Swipe (4, -200);
 			rig.Touch.SwipeActionRight = SwipeListView.SwipeActionDismiss;
 			rig.Swipe (1, 200);
 			Assert.AreEqual ("dismiss 1", rig.Listener.Events.Last ());
 			Assert.AreEqual (new object [] { 1f, 0f, height }, new object [] { rig.Row (1).Alpha, rig.Row (1).TranslationX, rig.Row (1).Height });
+			Assert.AreEqual (new [] { 3 }, rig.Touch.Selected);
 
-			rig.Touch.SwipeActionLeft = SwipeListView.SwipeActionChoice;
-			rig.Swipe (4, -200);
-			Assert.AreEqual (height, rig.Touch.DismissRow (2));
-			Assert.AreEqual (0, rig.Touch.DismissRow (10));
+			// Row 1 is gone from the rows' state, as from the app's: its last row is now 29.
+			Assert.AreEqual (new [] { height, height, 0 }, new [] { rig.Touch.DismissRow (1), rig.Touch.DismissRow (2), rig.Touch.DismissRow (29) });
 			rig.Touch.HandOnDismisses (height);
 			Host.RunMainLooper (1000);
-			Assert.AreEqual ("dismiss 10,2", rig.Listener.Events.Last ());
-			Assert.AreEqual (new [] { 3 }, rig.Touch.Selected);
+			Assert.AreEqual ("dismiss 29,2,1", rig.Listener.Events.Last ());
+			Assert.AreEqual (new [] { 1 }, rig.Touch.Selected);
 		});
 	}
 

@@ -443,13 +443,10 @@ public class SwipeListViewTouchListener implements View.OnTouchListener {
 	}
 
 	/**
-	 * Dismisses a row: drops its state and, when it is on screen, collapses it and returns its
-	 * height; else queues it for the next onDismiss and returns 0.
+	 * Dismisses a row: when it is on screen, collapses it and returns its height; else queues it
+	 * for the next onDismiss and returns 0.
 	 */
 	protected int dismiss(int position) {
-		opened.remove(position);
-		openedRight.remove(position);
-		checked.remove(position);
 		View row = swipeListView.getChildAt(position - swipeListView.getFirstVisiblePosition());
 		if (row == null) {
 			pendingDismisses.add(new PendingDismissData(position, null));
@@ -479,7 +476,7 @@ public class SwipeListViewTouchListener implements View.OnTouchListener {
 		animator.start();
 	}
 
-	/** Once no collapse runs: reports the queued positions, higher first, and restores their views. */
+	/** Once no collapse runs: drops the queued rows' state and reports them, higher first, then restores their views. */
 	protected void handlerPendingDismisses(int originalHeight) {
 		if (dismissAnimationRefCount > 0) {
 			swipeListView.postDelayed(() -> handlerPendingDismisses(originalHeight), animationTime);
@@ -489,6 +486,9 @@ public class SwipeListViewTouchListener implements View.OnTouchListener {
 		int[] positions = new int[pendingDismisses.size()];
 		for (int i = 0; i < positions.length; i++) {
 			positions[i] = pendingDismisses.get(i).position;
+			opened.remove(positions[i]);
+			openedRight.remove(positions[i]);
+			checked.remove(positions[i]);
 		}
 		swipeListView.listener().onDismiss(positions);
 		for (PendingDismissData pendingDismiss : pendingDismisses) {
