@@ -42,6 +42,15 @@ public class JobTests {
 			rig.Tap (2, Rig.Front);
 			rig.Tap (3, Rig.Back);
 			CollectionAssert.IsSubsetOf (new [] { "clickFront 2", "clickBack 3" }, rig.Listener.Events);
+
+			// A gesture that the list's parent takes over (cancel) springs back, and no long press follows it.
+			rig.Touch.OnTouch (rig.List, Rig.Event (MotionEventActions.Down, 0, 100, rig.Y (1)));
+			rig.Touch.OnTouch (rig.List, Rig.Event (MotionEventActions.Move, 50, 200, rig.Y (1)));
+			rig.Touch.OnTouch (rig.List, Rig.Event (MotionEventActions.Cancel, 60, 200, rig.Y (1)));
+			rig.Touch.OnTouch (rig.List, Rig.Event (MotionEventActions.Down, 0, 100, rig.Y (4)));
+			rig.Touch.OnTouch (rig.List, Rig.Event (MotionEventActions.Cancel, 50, 100, rig.Y (4)));
+			Host.RunMainLooper (1000);
+			Assert.AreEqual (new [] { 0, 0 }, new [] { rig.FrontX (1), rig.FrontX (4) });
 		});
 	}
 

@@ -112,11 +112,15 @@ public class RuleTests {
 			rig.Touch.Open (0);
 			Host.RunMainLooper (1000);
 			rig.List.DispatchTouchEvent (Rig.Event (MotionEventActions.Down, 0, 100, 300));
-			for (int i = 1; i <= 4; i++)
-				rig.List.DispatchTouchEvent (Rig.Event (MotionEventActions.Move, 100 * i, 100, 300 - 20 * i));
+			for (int i = 1; i <= 4; i++) {
+				rig.List.DispatchTouchEvent (Rig.Event (MotionEventActions.Move, 150 * i, 100, 300 - 20 * i));
+				Host.RunMainLooper (150);
+			}
 			Assert.IsTrue (rig.Touch.IsListViewMoving);
 			Assert.IsFalse (rig.Swipe (1, 200));
 			Assert.AreEqual (new [] { -rig.List.Width, 0 }, new [] { rig.FrontX (0), rig.FrontX (1) });
+			// A finger that scrolls the list is no long press.
+			CollectionAssert.AreEqual (new [] { "opened 0 False" }, rig.Listener.Events.Where (e => e.StartsWith ("opened")));
 		});
 	}
 }

@@ -25,7 +25,7 @@ namespace Android.Runtime {
 		const int GetFieldIDIndex = 94, GetObjectFieldIndex = 95, GetIntFieldIndex = 100;
 		const int SetObjectFieldIndex = 104, SetIntFieldIndex = 109, GetStaticMethodIDIndex = 113;
 		const int CallStaticObjectMethodAIndex = 116, CallStaticIntMethodAIndex = 131, CallStaticVoidMethodAIndex = 143;
-		const int NewStringUTFIndex = 167, GetStringUTFCharsIndex = 169, ReleaseStringUTFCharsIndex = 170;
+		const int NewStringIndex = 163, GetStringLengthIndex = 164, GetStringCharsIndex = 165, ReleaseStringCharsIndex = 166;
 		const int GetArrayLengthIndex = 171, NewIntArrayIndex = 179, GetIntArrayRegionIndex = 203;
 		const int SetIntArrayRegionIndex = 211, RegisterNativesIndex = 215, ExceptionCheckIndex = 228;
 
@@ -35,6 +35,8 @@ namespace Android.Runtime {
 		delegate IntPtr EnvFn (IntPtr env);
 		delegate void ClearFn (IntPtr env);
 		delegate IntPtr StringFn (IntPtr env, string value);
+		// Java strings cross as UTF-16, whole: JNI's UTF-8 forms are its own modified UTF-8, not C#'s.
+		delegate IntPtr NewStringFn (IntPtr env, [MarshalAs (UnmanagedType.LPWStr)] string value, int length);
 		delegate IntPtr RefFn (IntPtr env, IntPtr obj);
 		delegate void DeleteFn (IntPtr env, IntPtr obj);
 		delegate byte SameFn (IntPtr env, IntPtr a, IntPtr b);
@@ -216,16 +218,16 @@ namespace Android.Runtime {
 		{
 			if (jstring == IntPtr.Zero)
 				return null;
-			IntPtr chars = Fn<CharsFn> (GetStringUTFCharsIndex) (Env, jstring, IntPtr.Zero);
-			string value = Marshal.PtrToStringAnsi (chars);
-			Fn<ReleaseCharsFn> (ReleaseStringUTFCharsIndex) (Env, jstring, chars);
+			IntPtr chars = Fn<CharsFn> (GetStringCharsIndex) (Env, jstring, IntPtr.Zero);
+			string value = Marshal.PtrToStringUni (chars, Fn<LengthFn> (GetStringLengthIndex) (Env, jstring));
+			Fn<ReleaseCharsFn> (ReleaseStringCharsIndex) (Env, jstring, chars);
 			DeleteLocalRef (jstring);
 			return value;
 		}
 
 		internal static IntPtr NewString (string value)
 		{
-			IntPtr jstring = Fn<StringFn> (NewStringUTFIndex) (Env, value);
+			IntPtr jstring = Fn<NewStringFn> (NewStringIndex) (Env, value, value.Length);
 			Check ();
 			return jstring;
 		}

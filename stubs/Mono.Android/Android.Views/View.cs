@@ -10,6 +10,7 @@ namespace Android.Views {
 		Down = 0,
 		Up = 1,
 		Move = 2,
+		Cancel = 3,
 	}
 
 	[Register ("android/view/View", DoNotGenerateAcw=true)]

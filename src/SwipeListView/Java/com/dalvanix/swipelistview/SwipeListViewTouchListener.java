@@ -255,6 +255,13 @@ public class SwipeListViewTouchListener implements View.OnTouchListener {
 			return drag(event);
 		case MotionEvent.ACTION_UP:
 			return up(event);
+		case MotionEvent.ACTION_CANCEL:
+			// The list's parent took the gesture over: the row springs back, and no click or long press follows.
+			if (swiping) {
+				finishSwipe(false);
+			}
+			endGesture();
+			return false;
 		default:
 			return false;
 		}
@@ -295,8 +302,11 @@ public class SwipeListViewTouchListener implements View.OnTouchListener {
 		}
 		velocityTracker.addMovement(event);
 		float deltaX = event.getX() - downX;
-		if (!swiping && Math.abs(deltaX) > slop) {
+		if (Math.hypot(deltaX, event.getY() - downY) > slop) {
+			// A finger that moves, to swipe the row or to scroll the list, is no long press.
 			swipeListView.removeCallbacks(longPress);
+		}
+		if (!swiping && Math.abs(deltaX) > slop) {
 			swipingRight = deltaX > 0;
 			if (isOpened(downPosition)) {
 				if (openedRight.get(downPosition) != swipingRight) {
