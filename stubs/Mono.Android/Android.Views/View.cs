@@ -194,8 +194,7 @@ namespace Android.Views {
 		{
 			if (id_obtain_JJIFFI == IntPtr.Zero)
 				id_obtain_JJIFFI = JNIEnv.GetStaticMethodID (class_ref, "obtain", "(JJIFFI)Landroid/view/MotionEvent;");
-			IntPtr __ret = JNIEnv.CallStaticObjectMethod (class_ref, id_obtain_JJIFFI, new JValue (downTime), new JValue (eventTime), new JValue ((int) action), new JValue (x), new JValue (y), new JValue (metaState));
-			return global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (__ret, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (JNIEnv.CallStaticObjectMethod (class_ref, id_obtain_JJIFFI, new JValue (downTime), new JValue (eventTime), new JValue ((int) action), new JValue (x), new JValue (y), new JValue (metaState)), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

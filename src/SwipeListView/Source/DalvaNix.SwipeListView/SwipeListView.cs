@@ -8,31 +8,31 @@ namespace DalvaNix.SwipeListView
 	public class SwipeListView : global::Android.Widget.ListView {
 
 		[Register ("SWIPE_ACTION_CHOICE")]
-		public const int SwipeActionChoice = (int) 2;
+		public const int SwipeActionChoice = 2;
 
 		[Register ("SWIPE_ACTION_DISMISS")]
-		public const int SwipeActionDismiss = (int) 1;
+		public const int SwipeActionDismiss = 1;
 
 		[Register ("SWIPE_ACTION_NONE")]
-		public const int SwipeActionNone = (int) 3;
+		public const int SwipeActionNone = 3;
 
 		[Register ("SWIPE_ACTION_REVEAL")]
-		public const int SwipeActionReveal = (int) 0;
+		public const int SwipeActionReveal = 0;
 
 		[Register ("SWIPE_MODE_BOTH")]
-		public const int SwipeModeBoth = (int) 1;
+		public const int SwipeModeBoth = 1;
 
 		[Register ("SWIPE_MODE_DEFAULT")]
-		public const int SwipeModeDefault = (int) -1;
+		public const int SwipeModeDefault = -1;
 
 		[Register ("SWIPE_MODE_LEFT")]
-		public const int SwipeModeLeft = (int) 3;
+		public const int SwipeModeLeft = 3;
 
 		[Register ("SWIPE_MODE_NONE")]
-		public const int SwipeModeNone = (int) 0;
+		public const int SwipeModeNone = 0;
 
 		[Register ("SWIPE_MODE_RIGHT")]
-		public const int SwipeModeRight = (int) 2;
+		public const int SwipeModeRight = 2;
 
 		internal new static IntPtr java_class_handle;
 		internal new static IntPtr class_ref {

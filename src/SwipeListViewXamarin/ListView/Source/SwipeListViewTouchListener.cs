@@ -44,8 +44,7 @@ namespace DalvaNix.SwipeListView
 				get {
 					if (view_jfieldId == IntPtr.Zero)
 						view_jfieldId = JNIEnv.GetFieldID (class_ref, "view", "Landroid/view/View;");
-					IntPtr __ret = JNIEnv.GetObjectField (Handle, view_jfieldId);
-					return global::Java.Lang.Object.GetObject<Android.Views.View> (__ret, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Android.Views.View> (JNIEnv.GetObjectField (Handle, view_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set {
 					if (view_jfieldId == IntPtr.Zero)
@@ -89,9 +88,9 @@ namespace DalvaNix.SwipeListView
 				
 				if (GetType () != typeof (PendingDismissData)) {
 					SetHandle (
-						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(L" + global::Android.Runtime.JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) GetType ()).DeclaringType) + ";ILandroid/view/View;)V", new JValue (__self), new JValue (p1), new JValue (p2)),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";ILandroid/view/View;)V", new JValue (__self), new JValue (p1), new JValue (p2)),
 						JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(L" + global::Android.Runtime.JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) GetType ()).DeclaringType) + ";ILandroid/view/View;)V", new JValue (__self), new JValue (p1), new JValue (p2));
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";ILandroid/view/View;)V", new JValue (__self), new JValue (p1), new JValue (p2));
 					return;
 				}
 
@@ -117,8 +116,7 @@ namespace DalvaNix.SwipeListView
 			{
 				global::DalvaNix.SwipeListView.SwipeListViewTouchListener.PendingDismissData __this = global::Java.Lang.Object.GetObject<global::DalvaNix.SwipeListView.SwipeListViewTouchListener.PendingDismissData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
-				int __ret = __this.CompareTo (p0);
-				return __ret;
+				return __this.CompareTo (p0);
 			}
 			#pragma warning restore 0169
 			
@@ -130,12 +128,10 @@ namespace DalvaNix.SwipeListView
 				if (id_compareTo_Ljava_lang_Object_ == IntPtr.Zero)
 					id_compareTo_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "compareTo", "(Ljava/lang/Object;)I");
 				try {
-					int __ret;
 					if (GetType () == ThresholdType)
-						__ret = JNIEnv.CallIntMethod  (Handle, id_compareTo_Ljava_lang_Object_, new JValue (p0));
+						return JNIEnv.CallIntMethod  (Handle, id_compareTo_Ljava_lang_Object_, new JValue (p0));
 					else
-						__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "compareTo", "(Ljava/lang/Object;)I"), new JValue (p0));
-					return __ret;
+						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "compareTo", "(Ljava/lang/Object;)I"), new JValue (p0));
 				} finally {
 					GC.KeepAlive (p0);
 				}
@@ -617,8 +613,7 @@ namespace DalvaNix.SwipeListView
 			DalvaNix.SwipeListView.SwipeListViewTouchListener __this = global::Java.Lang.Object.GetObject<DalvaNix.SwipeListView.SwipeListViewTouchListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.MotionEvent p1 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p1, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.OnTouch (p0, p1);
-			return __ret;
+			return __this.OnTouch (p0, p1);
 		}
 		#pragma warning restore 0169
 		
@@ -631,12 +626,10 @@ namespace DalvaNix.SwipeListView
 			if (id_onTouch_Landroid_view_View_Landroid_view_MotionEvent_ == IntPtr.Zero)
 				id_onTouch_Landroid_view_View_Landroid_view_MotionEvent_ = JNIEnv.GetMethodID (class_ref, "onTouch", "(Landroid/view/View;Landroid/view/MotionEvent;)Z");
 			try {
-				bool __ret;
 				if (GetType () == ThresholdType)
-					__ret = JNIEnv.CallBooleanMethod  (Handle, id_onTouch_Landroid_view_View_Landroid_view_MotionEvent_, new JValue (p0), new JValue (p1));
+					return JNIEnv.CallBooleanMethod  (Handle, id_onTouch_Landroid_view_View_Landroid_view_MotionEvent_, new JValue (p0), new JValue (p1));
 				else
-					__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTouch", "(Landroid/view/View;Landroid/view/MotionEvent;)Z"), new JValue (p0), new JValue (p1));
-				return __ret;
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTouch", "(Landroid/view/View;Landroid/view/MotionEvent;)Z"), new JValue (p0), new JValue (p1));
 			} finally {
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);
