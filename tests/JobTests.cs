@@ -1,5 +1,5 @@
-// One test a job of shared/jobs.md: C# calls through the binding, JNI, the Java library under
-// Robolectric, and back into C#.
+// One test for each thing that the library does: C# calls through the binding, JNI, the Java
+// library under Robolectric, and back into C#.
 using System.Linq;
 using Android.Views;
 using DalvaNix.SwipeListView;

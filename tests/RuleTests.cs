@@ -1,4 +1,4 @@
-// The rules that the jobs rest on, related cases together: modes, touches that are no swipe,
+// The rules that the library rests on, related cases together: modes, touches that are no swipe,
 // half width and fling, rows off screen, the end of a choice, the dismiss queue, scrolling.
 using System.Linq;
 using Android.Views;

@@ -115,7 +115,7 @@ public class SwipeListViewTouchListener implements View.OnTouchListener {
 		this.rightOffset = rightOffset;
 	}
 
-	/** t > 0 sets the time of the animations in milliseconds; 0 restores the platform's. */
+	/** animationTime > 0 sets the time of the animations in milliseconds; 0 restores the platform's. */
 	public void setAnimationTime(long animationTime) {
 		this.animationTime = animationTime > 0 ? animationTime : configShortAnimationTime;
 	}
