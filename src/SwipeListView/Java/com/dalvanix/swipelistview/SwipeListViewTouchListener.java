@@ -302,7 +302,7 @@ public class SwipeListViewTouchListener implements View.OnTouchListener {
 		}
 		velocityTracker.addMovement(event);
 		float deltaX = event.getX() - downX;
-		if (Math.hypot(deltaX, event.getY() - downY) > slop) {
+		if (movedPastSlop(event)) {
 			// A finger that moves, to swipe the row or to scroll the list, is no long press.
 			swipeListView.removeCallbacks(longPress);
 		}
@@ -358,7 +358,7 @@ public class SwipeListViewTouchListener implements View.OnTouchListener {
 			boolean fling = Math.abs(velocityX) >= minFlingVelocity && velocityX > 0 == towardsRight;
 			boolean half = Math.abs(deltaX) > swipeListView.getWidth() / 2f && deltaX > 0 == towardsRight;
 			finishSwipe(fling || half);
-		} else if (Math.hypot(deltaX, event.getY() - downY) <= slop) {
+		} else if (!movedPastSlop(event)) {
 			if (isUnder(frontView, event)) {
 				swipeListView.listener().onClickFrontView(downPosition);
 			} else if (isUnder(backView, event)) {
@@ -367,6 +367,11 @@ public class SwipeListViewTouchListener implements View.OnTouchListener {
 		}
 		endGesture();
 		return swiped;
+	}
+
+	/** Whether the finger has gone further than the slop from where it went down, in any direction. */
+	private boolean movedPastSlop(MotionEvent event) {
+		return Math.hypot(event.getX() - downX, event.getY() - downY) > slop;
 	}
 
 	private boolean isUnder(View view, MotionEvent event) {
